@@ -1,0 +1,4 @@
+// Stand-in for Unity's UI namespace, which ExitGame names.
+namespace UnityEngine.UI
+{
+}
